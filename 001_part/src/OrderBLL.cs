@@ -1,0 +1,178 @@
+using System.Data;
+using System.Collections.Generic;
+using SELDAZO.Model;
+
+namespace SELDAZO.BLL
+{
+    /// <summary>
+    /// 卡券订单业务逻辑类
+    /// </summary>
+    public class OrderBLL
+    {
+        private static object sync = new object();
+        private static OrderBLL _instance = null;
+
+        private OrderBLL()
+        {
+        }
+
+        public static OrderBLL Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    lock (sync)
+                    {
+                        if (_instance == null)
+                        {
+                            _instance = new OrderBLL();
+                        }
+                    }
+                }
+
+                return _instance;
+            }
+        }
+
+        /// <summary>
+        /// 判断因为否重复
+        /// </summary>
+        /// <param name="ordername"></param>
+        /// <returns></returns>
+        public int OrderExists(string ordername)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// 获取最小订单编号
+        /// </summary>
+        /// <returns></returns>
+        public int GetMinOrderId()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// 获取订单条数
+        /// </summary>
+        /// <param name="ordername"></param>
+        /// <returns></returns>
+        public int GetOrderCount(string ordername)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// 获取订单
+        /// </summary>
+        /// <param name="ordername"></param>
+        /// <returns></returns>
+        public t_service_order GetOrder(string ordername)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 获取订单
+        /// </summary>
+        /// <param name="whereStr"></param>
+        /// <returns></returns>
+        public List<t_service_order> GetOrders(string whereStr)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 获取订单
+        /// </summary>
+        /// <returns></returns>
+        public string GetOrdersTotal(string whereStr)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 新增订单
+        /// </summary>
+        /// <param name="order"></param>
+        /// <returns></returns>
+        public int AddOrders(t_service_order order)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// 修改订单
+        /// </summary>
+        /// <param name="order"></param>
+        /// <returns></returns>
+        public int UpdateOrder(t_service_order order)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// 订单上架(DI、SB修改订单状态等待)
+        /// 如果订单投递已经开始,则投递量+投递中的量-还可投(订单表)
+        /// </summary>
+        /// <param name="orderList"></param>
+        /// <returns></returns>
+        public bool UpdateOrderState(List<t_service_order> orderList)
+        {
+            return true;
+        }
+        /// <summary>
+        /// 获取订单执行状态
+        /// </summary>
+        /// <param name="ordername"></param>
+        /// <returns></returns>
+        public string GetOrderStatus(string ordername)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 取消发布订单
+        /// </summary>
+        /// <param name="ordername"></param>
+        /// <returns></returns>
+        public bool SetOrderCancel(string ordername)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 获得数量按日期分组
+        /// </summary>
+        public DataTable GetCount(string whereStr)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 获得数量按日期分组
+        /// </summary>
+        public DataTable GetCountByDate(string formaddress, string whereStr)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 获得数量按日期分组
+        /// </summary>
+        public DataTable GetTotal(string whereStr)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 获得数量按日期分组
+        /// </summary>
+        public DataTable GetTotalByDate(string formaddress, string whereStr)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SELDAZO.Model.NewEle
+{
+    class ele_getRestaurantView
+    {
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace SELDAZO.Model.NewEle
+{
+    public class ele_getUnprocessedRefundingOrders
+    {
+    }
+}

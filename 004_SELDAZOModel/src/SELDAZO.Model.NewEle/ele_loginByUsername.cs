@@ -1,0 +1,17 @@
+using SELDAZO.Model.NewEle;
+namespace SELDAZO.Model.NewEle
+{
+    public class ele_loginByUsername
+    {
+        private ele_error _error;
+        private string _id;
+        private string _ncp;
+        private loginByUsername_result _result;
+        private string _type;
+        public ele_error error { get; set; }
+        public string id { get; set; }
+        public string ncp { get; set; }
+        public loginByUsername_result result { get; set; }
+        public string type { get; set; }
+    }
+}
