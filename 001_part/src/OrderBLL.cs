@@ -1,6 +1,8 @@
 using System.Data;
 using System.Collections.Generic;
 using SELDAZO.Model;
+using SELDAZO.DAL;
+using SELDAZO.DBUtility;
 
 namespace SELDAZO.BLL
 {
@@ -42,7 +44,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public int OrderExists(string ordername)
         {
-            return 0;
+            return OrderDAL.Instance.OrderExists(DbHelperSQLite.connectionString, ordername);
         }
 
         /// <summary>
@@ -51,7 +53,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public int GetMinOrderId()
         {
-            return 0;
+            return OrderDAL.Instance.GetMinOrderId(DbHelperSQLite.connectionString);
         }
 
         /// <summary>
@@ -61,7 +63,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public int GetOrderCount(string ordername)
         {
-            return 0;
+            return OrderDAL.Instance.GetOrderCount(DbHelperSQLite.connectionString, ordername);
         }
 
         /// <summary>
@@ -71,7 +73,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public t_service_order GetOrder(string ordername)
         {
-            return null;
+            return OrderDAL.Instance.GetOrder(DbHelperSQLite.connectionString, ordername);
         }
 
         /// <summary>
@@ -81,7 +83,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public List<t_service_order> GetOrders(string whereStr)
         {
-            return null;
+            return OrderDAL.Instance.GetOrders(DbHelperSQLite.connectionString, whereStr);
         }
 
         /// <summary>
@@ -90,7 +92,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public string GetOrdersTotal(string whereStr)
         {
-            return null;
+            return OrderDAL.Instance.GetOrdersTotal(DbHelperSQLite.connectionString, whereStr);
         }
 
         /// <summary>
@@ -100,7 +102,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public int AddOrders(t_service_order order)
         {
-            return 0;
+            return OrderDAL.Instance.AddOrders(DbHelperSQLite.connectionString, order);
         }
 
         /// <summary>
@@ -110,7 +112,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public int UpdateOrder(t_service_order order)
         {
-            return 0;
+            return OrderDAL.Instance.UpdateOrderState(DbHelperSQLite.connectionString, order);
         }
 
         /// <summary>
@@ -121,7 +123,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public bool UpdateOrderState(List<t_service_order> orderList)
         {
-            return true;
+            return OrderDAL.Instance.UpdateAllOrderState(DbHelperSQLite.connectionString, orderList);
         }
         /// <summary>
         /// 获取订单执行状态
@@ -130,7 +132,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public string GetOrderStatus(string ordername)
         {
-            return null;
+            return OrderDAL.Instance.GetThirdOrderStatus(DbHelperSQLite.connectionString, ordername);
         }
 
         /// <summary>
@@ -140,7 +142,7 @@ namespace SELDAZO.BLL
         /// <returns></returns>
         public bool SetOrderCancel(string ordername)
         {
-            return true;
+            return OrderDAL.Instance.SetOrderCancel(DbHelperSQLite.connectionString, ordername);
         }
 
         /// <summary>
@@ -148,7 +150,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public DataTable GetCount(string whereStr)
         {
-            return null;
+            return OrderDAL.Instance.GetCount(DbHelperSQLite.connectionString, whereStr);
         }
 
         /// <summary>
@@ -156,7 +158,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public DataTable GetCountByDate(string formaddress, string whereStr)
         {
-            return null;
+            return OrderDAL.Instance.GetCountByDate(DbHelperSQLite.connectionString, formaddress, whereStr);
         }
 
         /// <summary>
@@ -164,7 +166,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public DataTable GetTotal(string whereStr)
         {
-            return null;
+            return OrderDAL.Instance.GetTotal(DbHelperSQLite.connectionString, whereStr);
         }
 
         /// <summary>
@@ -172,7 +174,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public DataTable GetTotalByDate(string formaddress, string whereStr)
         {
-            return null;
+            return OrderDAL.Instance.GetTotalByDate(DbHelperSQLite.connectionString, formaddress, whereStr);
         }
     }
 }

@@ -1,6 +1,8 @@
 using System.Data;
 using System.Collections.Generic;
 using SELDAZO.Model;
+using SELDAZO.DAL;
+using SELDAZO.DBUtility;
 namespace SELDAZO.BLL
 {
     /// <summary>
@@ -43,7 +45,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public bool Exists(string name)
         {
-            return true;
+            return SendPersonDAL.Instance.Exists(DbHelperSQLite.connectionString, name);
         }
 
        
@@ -52,14 +54,14 @@ namespace SELDAZO.BLL
         /// </summary>
         public int Add(SELDAZO.Model.t_service_sendperson model)
         {
-            return 0;
+            return SendPersonDAL.Instance.Add(DbHelperSQLite.connectionString, model);
         }
         /// <summary>
         /// 更新一条数据
         /// </summary>
         public bool Update(SELDAZO.Model.t_service_sendperson model)
         {
-            return true;
+            return SendPersonDAL.Instance.Update(DbHelperSQLite.connectionString, model);
         }
 
         /// <summary>
@@ -67,7 +69,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public bool Delete(string name)
         {
-            return true;
+            return SendPersonDAL.Instance.Delete(DbHelperSQLite.connectionString, name);
         }
 
         /// <summary>
@@ -75,7 +77,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public SELDAZO.Model.t_service_sendperson DataRowToModel(DataRow datarow)
         {
-            SELDAZO.Model.t_service_sendperson model = new SELDAZO.Model.t_service_sendperson();
+            SELDAZO.Model.t_service_sendperson model = SendPersonDAL.Instance.DataRowToModel(datarow);
             return model;
         }
 
@@ -84,7 +86,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public bool DeleteList(string idlist)
         {
-            return true;
+            return SendPersonDAL.Instance.DeleteList(DbHelperSQLite.connectionString, idlist);
         }
 
         /// <summary>
@@ -92,8 +94,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public SELDAZO.Model.t_service_sendperson GetModel(string name)
         {
-
-            return null;
+            return SendPersonDAL.Instance.GetModel(DbHelperSQLite.connectionString, name);
         }
 
         /// <summary>
@@ -101,8 +102,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public DataTable GetList(string strWhere)
         {
-
-            return null;
+            return SendPersonDAL.Instance.GetList(DbHelperSQLite.connectionString, strWhere);
         }
 
         /// <summary>
@@ -110,8 +110,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public List<SELDAZO.Model.t_service_sendperson> GetModelList(string strWhere)
         {
-
-            return null;
+            return DataTableToList(GetList(strWhere));
         }
 
         /// <summary>
@@ -120,6 +119,10 @@ namespace SELDAZO.BLL
         public List<SELDAZO.Model.t_service_sendperson> DataTableToList(DataTable dt)
         {
             List<SELDAZO.Model.t_service_sendperson> modelList = new List<SELDAZO.Model.t_service_sendperson>();
+            foreach (DataRow row in dt.Rows)
+            {
+                modelList.Add(DataRowToModel(row));
+            }
             return modelList;
         }
     }

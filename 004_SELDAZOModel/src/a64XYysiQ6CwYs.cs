@@ -106,6 +106,50 @@ namespace SELDAZO.Model
 
 		private string _applyrefundId;
 
+		private int _Id;
+
+		private string _ThirdOrderName;
+
+		private string _ModelId;
+
+		private int _NewFlag;
+
+		private string _CompanyCode;
+
+		private string _Pay;
+
+		private List<t_service_orderdetail> _OrderDetail;
+
+		private t_service_sendperson _Sendperson;
+
+		private long _Time;
+
+		private long _Scannedcount;
+
+		private long _ScannedTime;
+
+		private int _State;
+
+		public t_service_order()
+		{
+		}
+
+		public t_service_order(int id, string thirdOrderName, string modelId, int newFlag, string pay, string companyCode, List<t_service_orderdetail> orderDetail, t_service_sendperson sendperson, long time, long scannedcount, long scannedTime, int state)
+		{
+			this._Id = id;
+			this._ThirdOrderName = thirdOrderName;
+			this._ModelId = modelId;
+			this._NewFlag = newFlag;
+			this._Pay = pay;
+			this._CompanyCode = companyCode;
+			this._OrderDetail = orderDetail;
+			this._Sendperson = sendperson;
+			this._Time = time;
+			this._Scannedcount = scannedcount;
+			this._ScannedTime = scannedTime;
+			this._State = state;
+		}
+
 		public string id
 		{
 			get
@@ -451,6 +495,150 @@ namespace SELDAZO.Model
 			set
 			{
 				this._applyrefundId = value;
+			}
+		}
+
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				this._Id = value;
+			}
+		}
+
+		public string ThirdOrderName
+		{
+			get
+			{
+				return this._ThirdOrderName;
+			}
+			set
+			{
+				this._ThirdOrderName = value;
+			}
+		}
+
+		public string ModelId
+		{
+			get
+			{
+				return this._ModelId;
+			}
+			set
+			{
+				this._ModelId = value;
+			}
+		}
+
+		public int NewFlag
+		{
+			get
+			{
+				return this._NewFlag;
+			}
+			set
+			{
+				this._NewFlag = value;
+			}
+		}
+
+		public string CompanyCode
+		{
+			get
+			{
+				return this._CompanyCode;
+			}
+			set
+			{
+				this._CompanyCode = value;
+			}
+		}
+
+		public string Pay
+		{
+			get
+			{
+				return this._Pay;
+			}
+			set
+			{
+				this._Pay = value;
+			}
+		}
+
+		public List<t_service_orderdetail> OrderDetail
+		{
+			get
+			{
+				return this._OrderDetail;
+			}
+			set
+			{
+				this._OrderDetail = value;
+			}
+		}
+
+		public t_service_sendperson Sendperson
+		{
+			get
+			{
+				return this._Sendperson;
+			}
+			set
+			{
+				this._Sendperson = value;
+			}
+		}
+
+		public long Time
+		{
+			get
+			{
+				return this._Time;
+			}
+			set
+			{
+				this._Time = value;
+			}
+		}
+
+		public long Scannedcount
+		{
+			get
+			{
+				return this._Scannedcount;
+			}
+			set
+			{
+				this._Scannedcount = value;
+			}
+		}
+
+		public long ScannedTime
+		{
+			get
+			{
+				return this._ScannedTime;
+			}
+			set
+			{
+				this._ScannedTime = value;
+			}
+		}
+
+		public int State
+		{
+			get
+			{
+				return this._State;
+			}
+			set
+			{
+				this._State = value;
 			}
 		}
 	}

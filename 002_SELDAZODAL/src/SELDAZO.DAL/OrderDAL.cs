@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Data.SQLite;
 
-using LL.Common;
 using SELDAZO.DBUtility;
 using SELDAZO.Model;
 
@@ -134,7 +133,7 @@ namespace SELDAZO.DAL
                 order.Pay = (string)row["Pay"];
 
                 order.OrderDetail =  null;
-                order.Sendperson = SendPersonDAL.Instance.GetModel(connection, (string)row["sendPersonName"]);
+                order.Sendperson = SendPersonDAL.Instance.GetModel(connection, row["sendPersonName"] as string);
                 order.Time = (long)row["Time"];
                 order.Scannedcount = (long)row["Scannedcount"];
                 order.ScannedTime = (long)row["ScannedTime"];
@@ -162,7 +161,7 @@ namespace SELDAZO.DAL
                 int Newflag = int.Parse(ds.Tables[0].Rows[i]["NewFlag"].ToString());
                 string Companycode = (string)ds.Tables[0].Rows[i]["CompanyCode"];
                 string Pay = (string)ds.Tables[0].Rows[i]["Pay"];
-                t_service_sendperson Sendperson = SendPersonDAL.Instance.GetModel(connectionString, (string)ds.Tables[0].Rows[i]["sendPersonName"]);
+                t_service_sendperson Sendperson = SendPersonDAL.Instance.GetModel(connectionString, ds.Tables[0].Rows[i]["sendPersonName"] as string);
                 long Time = (long)ds.Tables[0].Rows[i]["Time"];
                 long Scannedcount = (long)ds.Tables[0].Rows[i]["Scannedcount"];
                 long ScannedTime = (long)ds.Tables[0].Rows[i]["ScannedTime"];

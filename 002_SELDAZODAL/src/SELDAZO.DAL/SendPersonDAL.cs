@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Data.SqlClient;
-using LL.Common;
 using System.Data.SQLite;
 using SELDAZO.Model;
 

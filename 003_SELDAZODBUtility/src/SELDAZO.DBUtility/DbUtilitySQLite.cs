@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Data;
@@ -29,39 +30,123 @@ namespace SELDAZO.DBUtility
         }
         public bool Exists(string connectionString, string sql, SQLiteParameter[] parameters)
         {
-            return false;
+            object obj = GetSingleData(connectionString, sql, parameters);
+            return obj != null && Convert.ToInt32(obj) > 0;
         }
         public int ExecuteSql(string connectionString, string sql, SQLiteParameter[] parameters)
         {
-            return 0;
+            using (SQLiteConnection connection = new SQLiteConnection(connectionString))
+            using (SQLiteCommand cmd = PrepareCommand(connection, null, sql, parameters))
+            {
+                return cmd.ExecuteNonQuery();
+            }
         }
         public object GetSingleData(string connectionString, string sql, SQLiteParameter[] parameters)
         {
-            return null;
+            using (SQLiteConnection connection = new SQLiteConnection(connectionString))
+            using (SQLiteCommand cmd = PrepareCommand(connection, null, sql, parameters))
+            {
+                object obj = cmd.ExecuteScalar();
+                return obj == DBNull.Value ? null : obj;
+            }
         }
         public List<T> GetDataList<T>(string connectionString, string sql, SQLiteParameter[] parameters)
         {
-            return null;
+            using (SQLiteConnection connection = new SQLiteConnection(connectionString))
+            using (SQLiteCommand cmd = PrepareCommand(connection, null, sql, parameters))
+            using (SQLiteDataReader reader = cmd.ExecuteReader())
+            {
+                return GetModelList<T>(reader);
+            }
         }
         public DataTable GetDataTable(string connectionString, string sql, SQLiteParameter[] parameters)
         {
-            return null;
+            using (SQLiteConnection connection = new SQLiteConnection(connectionString))
+            using (SQLiteCommand cmd = PrepareCommand(connection, null, sql, parameters))
+            using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd))
+            {
+                DataTable dt = new DataTable();
+                adapter.Fill(dt);
+                return dt;
+            }
         }
         public int ExecuteSqlsByTrans(string connectionString, List<SqlParaEntity> _dicParameters, ref string errorMessage)
         {
-            return 0;
+            using (SQLiteConnection connection = new SQLiteConnection(connectionString))
+            {
+                connection.Open();
+                using (SQLiteTransaction trans = connection.BeginTransaction())
+                {
+                    try
+                    {
+                        int rows = 0;
+                        foreach (SqlParaEntity entity in _dicParameters)
+                        {
+                            using (SQLiteCommand cmd = PrepareCommand(connection, trans, entity.Sql, entity.parameters))
+                            {
+                                rows += cmd.ExecuteNonQuery();
+                            }
+                        }
+                        trans.Commit();
+                        return rows;
+                    }
+                    catch (Exception ex)
+                    {
+                        trans.Rollback();
+                        errorMessage = ex.Message;
+                        return 0;
+                    }
+                }
+            }
         }
         public int ExecuteSqlsByTrans(string connectionString, List<SqlParaEntity> _dicParameters)
         {
-            return 0;
+            string errorMessage = null;
+            return ExecuteSqlsByTrans(connectionString, _dicParameters, ref errorMessage);
         }
         public List<T> GetModelList<T>(SQLiteDataReader reader)
         {
-            return null;
+            List<T> list = new List<T>();
+            PropertyInfo[] pinfos = typeof(T).GetProperties();
+            while (reader.Read())
+            {
+                T model = Activator.CreateInstance<T>();
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    int index = GetPropertyIndex(pinfos, reader.GetName(i));
+                    if (index == -1 || reader.IsDBNull(i))
+                    {
+                        continue;
+                    }
+                    pinfos[index].SetValue(model, Convert.ChangeType(reader.GetValue(i), pinfos[index].PropertyType), null);
+                }
+                list.Add(model);
+            }
+            return list;
         }
         private int GetPropertyIndex(PropertyInfo[] pinfos, string pname)
         {
-            return 0;
+            for (int i = 0; i < pinfos.Length; i++)
+            {
+                if (pinfos[i].Name == pname)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+        private SQLiteCommand PrepareCommand(SQLiteConnection connection, SQLiteTransaction trans, string sql, SQLiteParameter[] parameters)
+        {
+            if (connection.State != ConnectionState.Open)
+            {
+                connection.Open();
+            }
+            SQLiteCommand cmd = new SQLiteCommand(sql, connection, trans);
+            if (parameters != null)
+            {
+                cmd.Parameters.AddRange(parameters);
+            }
+            return cmd;
         }
     }
 }

@@ -52,6 +52,83 @@ namespace SELDAZO.Model
             get { return _time; }
             set { _time = value; }
         }
+
+        /// <summary>
+        /// 配送员地址
+        /// </summary>
+        private string _address;
+
+        public string address
+        {
+            get { return _address; }
+            set { _address = value; }
+        }
+
+        /// <summary>
+        /// 配送员姓名
+        /// </summary>
+        private string _name;
+
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        /// <summary>
+        /// 配送员手机
+        /// </summary>
+        private string _handPhone;
+
+        public string handPhone
+        {
+            get { return _handPhone; }
+            set { _handPhone = value; }
+        }
+
+        /// <summary>
+        /// 配送员编号
+        /// </summary>
+        private string _code;
+
+        public string code
+        {
+            get { return _code; }
+            set { _code = value; }
+        }
+
+        /// <summary>
+        /// 所属公司
+        /// </summary>
+        private string _company;
+
+        public string company
+        {
+            get { return _company; }
+            set { _company = value; }
+        }
+
+        /// <summary>
+        /// 配送区域
+        /// </summary>
+        private string _area;
+
+        public string area
+        {
+            get { return _area; }
+            set { _area = value; }
+        }
+
+        /// <summary>
+        /// 新增标记
+        /// </summary>
+        private int _newflag;
+
+        public int newflag
+        {
+            get { return _newflag; }
+            set { _newflag = value; }
+        }
     }
 
     /// <summary>
