@@ -65,11 +65,7 @@ namespace SELDAZO.StandIn
                 {
                     return;
                 }
-                JToken answer;
-                lock (data)
-                {
-                    answer = Answer(context.Request.Url.AbsolutePath, ReadForm(context.Request));
-                }
+                JToken answer = Answer(context.Request.Url.AbsolutePath, ReadForm(context.Request));
                 byte[] body = Encoding.UTF8.GetBytes(answer == null ? "not found" : answer.ToString());
                 context.Response.StatusCode = answer == null ? 404 : 200;
                 context.Response.ContentType = "application/json; charset=utf-8";
