@@ -38,7 +38,7 @@ namespace SELDAZO.BLL
         }
 
         /// <summary>
-        /// 判断因为否重复
+        /// 判断是否重复
         /// </summary>
         /// <param name="ordername"></param>
         /// <returns></returns>
@@ -156,9 +156,9 @@ namespace SELDAZO.BLL
         /// <summary>
         /// 获得数量按日期分组
         /// </summary>
-        public DataTable GetCountByDate(string formaddress, string whereStr)
+        public DataTable GetCountByDate(string sendPersonName, string whereStr)
         {
-            return OrderDAL.Instance.GetCountByDate(DbHelperSQLite.connectionString, formaddress, whereStr);
+            return OrderDAL.Instance.GetCountByDate(DbHelperSQLite.connectionString, sendPersonName, whereStr);
         }
 
         /// <summary>
@@ -172,9 +172,9 @@ namespace SELDAZO.BLL
         /// <summary>
         /// 获得数量按日期分组
         /// </summary>
-        public DataTable GetTotalByDate(string formaddress, string whereStr)
+        public DataTable GetTotalByDate(string sendPersonName, string whereStr)
         {
-            return OrderDAL.Instance.GetTotalByDate(DbHelperSQLite.connectionString, formaddress, whereStr);
+            return OrderDAL.Instance.GetTotalByDate(DbHelperSQLite.connectionString, sendPersonName, whereStr);
         }
     }
 }

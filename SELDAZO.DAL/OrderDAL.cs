@@ -150,9 +150,9 @@ namespace SELDAZO.DAL
             strSql.Append("select * from t_service_order");
             strSql.Append(" where " + whereStr);
             DataSet ds = DBUtility.DbHelperSQLite.Query(connectionString, strSql.ToString());
-            List<t_service_order> ten_messages = new List<t_service_order>();
+            List<t_service_order> orders = new List<t_service_order>();
             if (ds.Tables[0].Rows.Count < 1)
-                return ten_messages;
+                return orders;
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
                 int id = int.Parse(ds.Tables[0].Rows[i]["Id"].ToString());
@@ -166,9 +166,9 @@ namespace SELDAZO.DAL
                 long Scannedcount = (long)ds.Tables[0].Rows[i]["Scannedcount"];
                 long ScannedTime = (long)ds.Tables[0].Rows[i]["ScannedTime"];
                 int State = Convert.ToInt32((string)ds.Tables[0].Rows[i]["State"]);
-                ten_messages.Add(new t_service_order(id, Thirdordername, Modelid, Newflag, Pay, Companycode,null, Sendperson, Time, Scannedcount, ScannedTime, State));
+                orders.Add(new t_service_order(id, Thirdordername, Modelid, Newflag, Pay, Companycode,null, Sendperson, Time, Scannedcount, ScannedTime, State));
             }
-            return ten_messages;
+            return orders;
         }
 
         public string GetOrdersTotal(string connectionString, string whereStr)
@@ -188,7 +188,7 @@ namespace SELDAZO.DAL
         }
         private List<t_service_orderdetail> GetOrderDetails(string connectionString, string whereStr)
         {
-            List<t_service_orderdetail> ten_messages = new List<t_service_orderdetail>();
+            List<t_service_orderdetail> orderDetails = new List<t_service_orderdetail>();
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from t_service_orderdetail");
             strSql.Append(" where '" + whereStr + "'");
@@ -198,7 +198,7 @@ namespace SELDAZO.DAL
                 {
                 }
             }
-            return ten_messages;
+            return orderDetails;
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace SELDAZO.DAL
             return ds.Tables[0];
         }
 
-        public DataTable GetCountByDate(string connectionString, string fromaddress, string whereStr)
+        public DataTable GetCountByDate(string connectionString, string sendPersonName, string whereStr)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select Time,Count(id) as OrderCount from t_service_order");
@@ -401,7 +401,7 @@ namespace SELDAZO.DAL
             strSql.Append(" limit 1 offset 0");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@sendPersonName", DbType.String,64)};
-            parameters[0].Value = fromaddress;
+            parameters[0].Value = sendPersonName;
             DataSet ds = DbHelperSQLite.Query(connectionString, strSql.ToString(), parameters);
             return ds.Tables[0];
         }
@@ -421,7 +421,7 @@ namespace SELDAZO.DAL
             return ds.Tables[0];
         }
 
-        public DataTable GetTotalByDate(string connectionString, string fromaddress, string whereStr)
+        public DataTable GetTotalByDate(string connectionString, string sendPersonName, string whereStr)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select sum(Pay) as OrderTotal,Time from t_service_order");
@@ -431,7 +431,7 @@ namespace SELDAZO.DAL
             strSql.Append(" limit 1 offset 0");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@sendPersonName", DbType.String,64)};
-            parameters[0].Value = fromaddress;
+            parameters[0].Value = sendPersonName;
             DataSet ds = DbHelperSQLite.Query(connectionString, strSql.ToString(), parameters);
             return ds.Tables[0];
         }

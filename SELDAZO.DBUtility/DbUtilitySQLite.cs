@@ -70,7 +70,7 @@ namespace SELDAZO.DBUtility
                 return dt;
             }
         }
-        public int ExecuteSqlsByTrans(string connectionString, List<SqlParaEntity> _dicParameters, ref string errorMessage)
+        public int ExecuteSqlsByTrans(string connectionString, List<SqlParaEntity> sqlParaEntities, ref string errorMessage)
         {
             using (SQLiteConnection connection = new SQLiteConnection(connectionString))
             {
@@ -80,7 +80,7 @@ namespace SELDAZO.DBUtility
                     try
                     {
                         int rows = 0;
-                        foreach (SqlParaEntity entity in _dicParameters)
+                        foreach (SqlParaEntity entity in sqlParaEntities)
                         {
                             using (SQLiteCommand cmd = PrepareCommand(connection, trans, entity.Sql, entity.parameters))
                             {
@@ -99,10 +99,10 @@ namespace SELDAZO.DBUtility
                 }
             }
         }
-        public int ExecuteSqlsByTrans(string connectionString, List<SqlParaEntity> _dicParameters)
+        public int ExecuteSqlsByTrans(string connectionString, List<SqlParaEntity> sqlParaEntities)
         {
             string errorMessage = null;
-            return ExecuteSqlsByTrans(connectionString, _dicParameters, ref errorMessage);
+            return ExecuteSqlsByTrans(connectionString, sqlParaEntities, ref errorMessage);
         }
         public List<T> GetModelList<T>(SQLiteDataReader reader)
         {

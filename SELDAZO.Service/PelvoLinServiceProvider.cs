@@ -157,21 +157,21 @@ namespace SELDAZO.Service
             return Post<t_service_code>(Config.ServiceUrl + "SendFeedback.do", new Dictionary<string, string> { { "token", token }, { "ordername", ordername } });
         }
 
-        private string GetOrderType(string orderform)
+        private string GetOrderType(string fromaddress)
         {
-            if (orderform == null)
+            if (fromaddress == null)
             {
                 return "0";
             }
-            if (orderform.Contains("饿了么"))
+            if (fromaddress.Contains("饿了么"))
             {
                 return "1";
             }
-            if (orderform.Contains("美团"))
+            if (fromaddress.Contains("美团"))
             {
                 return "2";
             }
-            if (orderform.Contains("百度"))
+            if (fromaddress.Contains("百度"))
             {
                 return "3";
             }
