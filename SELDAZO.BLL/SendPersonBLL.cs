@@ -77,8 +77,7 @@ namespace SELDAZO.BLL
         /// </summary>
         public SELDAZO.Model.t_service_sendperson DataRowToModel(DataRow datarow)
         {
-            SELDAZO.Model.t_service_sendperson model = SendPersonDAL.Instance.DataRowToModel(datarow);
-            return model;
+            return SendPersonDAL.Instance.DataRowToModel(datarow);
         }
 
         /// <summary>

@@ -312,8 +312,7 @@ namespace SELDAZO.DAL
             parameters[9].Value = order.Scannedcount;
             parameters[10].Value = order.ScannedTime;
             parameters[11].Value = Convert.ToString(order.State);
-            int result = DbHelperSQLite.ExecuteSql(connectionString, strSql.ToString(), parameters);
-            return result;
+            return DbHelperSQLite.ExecuteSql(connectionString, strSql.ToString(), parameters);
         }
 
         /// <summary>
@@ -371,7 +370,7 @@ namespace SELDAZO.DAL
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@ThirdOrderName", DbType.String,32)};
             parameters[0].Value = ThirdOrdername;
-            object obj = DbHelperSQLite.GetSingle(connectionString, strSql.ToString(), parameters);
+            DbHelperSQLite.GetSingle(connectionString, strSql.ToString(), parameters);
 
             return true;
         }

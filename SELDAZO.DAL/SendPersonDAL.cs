@@ -200,8 +200,6 @@ namespace SELDAZO.DAL
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@name", DbType.String,64)};
             parameters[0].Value = name;
-            t_service_sendperson model=new t_service_sendperson();
-
             DataSet ds = SELDAZO.DBUtility.DbHelperSQLite.Query(connection, strSql.ToString(), parameters);
 
             if (ds.Tables[0].Rows.Count > 0)
