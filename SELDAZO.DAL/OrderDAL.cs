@@ -320,11 +320,13 @@ namespace SELDAZO.DAL
         /// </summary>
         public bool UpdateAllOrderState(string connectionString, List<t_service_order> list_order)
         {
+            bool result = true;
             for (int i = 0; i < list_order.Count; i++)
             {
-                UpdateOrderState(connectionString, list_order[i]);
+                if (UpdateOrderState(connectionString, list_order[i]) < 1)
+                    result = false;
             }
-            return true;
+            return result;
 
         }
 
@@ -370,9 +372,9 @@ namespace SELDAZO.DAL
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@ThirdOrderName", DbType.String,32)};
             parameters[0].Value = ThirdOrdername;
-            DbHelperSQLite.GetSingle(connectionString, strSql.ToString(), parameters);
+            int rows = DbHelperSQLite.ExecuteSql(connectionString, strSql.ToString(), parameters);
 
-            return true;
+            return rows > 0;
         }
 
         public DataTable GetCount(string connectionString, string whereStr)
@@ -395,6 +397,10 @@ namespace SELDAZO.DAL
             strSql.Append("select Time,Count(id) as OrderCount from t_service_order");
 
             strSql.Append(" where sendPersonName=@sendPersonName");
+            if (!string.IsNullOrEmpty(whereStr))
+            {
+                strSql.Append(" and (" + whereStr + ")");
+            }
             strSql.Append(" group by strftime('%Y-%m-%d', datetime(Time/1000, 'unixepoch', 'localtime'))");
             strSql.Append(" order by Time DESC");
             strSql.Append(" limit 1 offset 0");
@@ -425,6 +431,10 @@ namespace SELDAZO.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select sum(Pay) as OrderTotal,Time from t_service_order");
             strSql.Append(" where sendPersonName=@sendPersonName");
+            if (!string.IsNullOrEmpty(whereStr))
+            {
+                strSql.Append(" and (" + whereStr + ")");
+            }
             strSql.Append(" group by strftime('%Y-%m-%d', datetime(Time/1000, 'unixepoch', 'localtime'))");
             strSql.Append(" order by Time DESC");
             strSql.Append(" limit 1 offset 0");

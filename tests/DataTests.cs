@@ -158,6 +158,8 @@ namespace SELDAZO.Tests
             orders.ForEach(o => o.State = 2);
             Assert.True(OrderBLL.Instance.UpdateOrderState(orders));
             Assert.Equal(2, OrderBLL.Instance.GetOrders("State = '2'").Count);
+            orders.Add(Order(9, "X999", "1", null, At(1)));
+            Assert.False(OrderBLL.Instance.UpdateOrderState(orders));
         }
 
         [Fact]
@@ -168,6 +170,7 @@ namespace SELDAZO.Tests
             Assert.True(OrderBLL.Instance.SetOrderCancel("B300"));
             Assert.Equal("已经取消", OrderBLL.Instance.GetOrderStatus("B300"));
             Assert.Equal("订单不存在", OrderBLL.Instance.GetOrderStatus("B404"));
+            Assert.False(OrderBLL.Instance.SetOrderCancel("B404"));
         }
 
         [Fact]
@@ -191,6 +194,8 @@ namespace SELDAZO.Tests
             Assert.Equal(1L, mine.Rows[0]["OrderCount"]);
             Assert.Equal(At(2), mine.Rows[0]["Time"]);
             Assert.Equal(5, Convert.ToDouble(OrderBLL.Instance.GetTotalByDate("张三", "").Rows[0]["OrderTotal"]));
+            Assert.Equal(At(1), OrderBLL.Instance.GetCountByDate("张三", "Time < " + At(2)).Rows[0]["Time"]);
+            Assert.Equal(10, Convert.ToDouble(OrderBLL.Instance.GetTotalByDate("张三", "Time < " + At(2)).Rows[0]["OrderTotal"]));
         }
     }
 }
