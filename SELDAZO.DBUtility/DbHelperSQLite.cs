@@ -62,9 +62,18 @@ namespace SELDAZO.DBUtility
         public static SQLiteDataReader ExecuteReader(string connection, string sql)
         {
             SQLiteConnection conn = new SQLiteConnection(connection);
-            conn.Open();
             SQLiteCommand cmd = new SQLiteCommand(sql, conn);
-            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            try
+            {
+                conn.Open();
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                cmd.Dispose();
+                conn.Dispose();
+                throw;
+            }
         }
     }
 }

@@ -90,6 +90,10 @@ namespace SELDAZO.Tests
             Assert.Equal(0, db.ExecuteSqlsByTrans(conn, bad, ref error));
             Assert.Contains("no_such_table", error);
             Assert.Equal("城西", db.GetSingleData(conn, "select area from t_service_sendperson where id=1", null));
+
+            long open = SQLiteConnection.OpenCount - SQLiteConnection.CloseCount;
+            Assert.Throws<SQLiteException>(() => DbHelperSQLite.ExecuteReader(conn, "select * from no_such_table"));
+            Assert.Equal(open, SQLiteConnection.OpenCount - SQLiteConnection.CloseCount);
         }
 
         [Fact]
